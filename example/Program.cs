@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CloudCommand.Model;
 using CloudCommand.Model.Enumerations;
 
 namespace CloudCommand.Model.Example
